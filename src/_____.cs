@@ -10,7 +10,7 @@ public class 戦略情報型
     /// <summary>
     /// 戦略ターン情報
     /// </summary>
-    public 戦略ターン情報型 ターン;
+    public 戦略ターン情報型 ターン = new 戦略ターン情報型();
 }
 
 /// <summary>
