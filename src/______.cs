@@ -33,7 +33,11 @@ public class 天翔記クラス
     public static void __PRIVATE_ON_GAME_WINDOW__()
     {
         // All accessors are created together, including a new 起動環境設定 that takes the place of the
-        // one made for the launcher.
+        // one made for the launcher, whose registry key is closed first.
+        if (起動環境設定 != null)
+        {
+            起動環境設定.Dispose();
+        }
         武将 = new 武将リスト情報型();
         軍団 = new 軍団リスト情報型();
         大名 = new 大名リスト情報型();

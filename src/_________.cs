@@ -32,10 +32,9 @@ public class 起動環境設定情報型 : IDisposable
     {
         get
         {
-            // GetValue returns null for a missing value and the (int) cast then throws. The value
-            // must also be a DWord for the cast to succeed, and every getter here shares both
-            // rules.
-            return (int)regkey.GetValue("WINDOW_MODE");
+            // A missing value reads as 0. The value must be a DWord for the cast to succeed, and
+            // every getter here shares both rules.
+            return (int)regkey.GetValue("WINDOW_MODE", 0);
         }
         set
         {
@@ -55,8 +54,8 @@ public class 起動環境設定情報型 : IDisposable
     {
         get
         {
-            int 幅 = (int)regkey.GetValue("WIDTH");
-            int 高さ = (int)regkey.GetValue("HEIGHT");
+            int 幅 = (int)regkey.GetValue("WIDTH", 0);
+            int 高さ = (int)regkey.GetValue("HEIGHT", 0);
             環境解像度型 サイズ = new 環境解像度型();
             サイズ.Ｘ = 幅;
             サイズ.Ｙ = 高さ;
@@ -78,13 +77,13 @@ public class 起動環境設定情報型 : IDisposable
     {
         get
         {
-            return (int)regkey.GetValue("ADAPTER_NO");
+            return (int)regkey.GetValue("ADAPTER_NO", 0);
         }
         set
         {
-            // The bound is inclusive of the screen count, so with two monitors the values 0, 1 and
-            // 2 are all written.
-            int 上限 = Math.Max(0, Screen.AllScreens.Length);
+            // The bound is the last screen's number, so with two monitors the values 0 and 1 are
+            // written.
+            int 上限 = Math.Max(0, Screen.AllScreens.Length - 1);
             if (0 <= value && value <= 上限)
             {
                 try
@@ -108,7 +107,7 @@ public class 起動環境設定情報型 : IDisposable
     {
         get
         {
-            return (int)regkey.GetValue("MOVIE_PLAY");
+            return (int)regkey.GetValue("MOVIE_PLAY", 0);
         }
         set
         {
@@ -126,7 +125,7 @@ public class 起動環境設定情報型 : IDisposable
     {
         get
         {
-            return (int)regkey.GetValue("INITIALIZE_BGM");
+            return (int)regkey.GetValue("INITIALIZE_BGM", 0);
         }
         set
         {
@@ -144,7 +143,7 @@ public class 起動環境設定情報型 : IDisposable
     {
         get
         {
-            return (int)regkey.GetValue("INITIALIZE_SE");
+            return (int)regkey.GetValue("INITIALIZE_SE", 0);
         }
         set
         {
@@ -162,7 +161,7 @@ public class 起動環境設定情報型 : IDisposable
     {
         get
         {
-            return (int)regkey.GetValue("HW_CURSOR");
+            return (int)regkey.GetValue("HW_CURSOR", 0);
         }
         set
         {

@@ -1,3 +1,4 @@
+using Microsoft.Win32;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,7 +11,7 @@ public class StartTests
         起動環境設定情報型 設定 = 天翔記クラス.起動環境設定;
         設定.ウィンドウモード = 0;
         設定.画面サイズ = new 環境解像度型 { Ｘ = 1920, Ｙ = 1080 };
-        設定.起動モニター = 1;
+        設定.起動モニター = 0;
         設定.ムービー = 0;
         設定.ＢＧＭ = 0;
         設定.効果音 = 0;
@@ -19,7 +20,7 @@ public class StartTests
         Assert.Equal(0, 設定.ウィンドウモード);
         Assert.Equal(1920, 設定.画面サイズ.Ｘ);
         Assert.Equal(1080, 設定.画面サイズ.Ｙ);
-        Assert.Equal(1, 設定.起動モニター);
+        Assert.Equal(0, 設定.起動モニター);
         Assert.Equal(0, 設定.ムービー);
         Assert.Equal(0, 設定.ＢＧＭ);
         Assert.Equal(0, 設定.効果音);
@@ -54,15 +55,26 @@ public class StartTests
     }
 
     [Fact]
-    public void 起動モニターの上限は画面の数()
+    public void 起動モニターの上限は最後の画面()
     {
         ゲームホスト.ランチャーウィンドウを開く();
         起動環境設定情報型 設定 = 天翔記クラス.起動環境設定;
         int 画面数 = Screen.AllScreens.Length;
+        設定.起動モニター = 画面数 - 1;
         設定.起動モニター = 画面数;
-        設定.起動モニター = 画面数 + 1;
         設定.起動モニター = -1;
-        Assert.Equal(画面数, 設定.起動モニター);
+        Assert.Equal(画面数 - 1, 設定.起動モニター);
+    }
+
+    [Fact]
+    public void 無い設定値は0と読む()
+    {
+        ゲームホスト.ランチャーウィンドウを開く();
+        using (RegistryKey キー = Registry.CurrentUser.OpenSubKey("Software\\KoeiTecmo\\Nobu6HD\\Configs", true))
+        {
+            キー.DeleteValue("WINDOW_MODE");
+        }
+        Assert.Equal(0, 天翔記クラス.起動環境設定.ウィンドウモード);
     }
 
     [Fact]

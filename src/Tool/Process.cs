@@ -52,11 +52,11 @@ namespace Tool
 		}
 
 		/// <summary>
-		/// 指定したプロセスのバージョン(int)を取得します
+		/// 指定したプロセスのバージョン(long：各部16ビット)を取得します
 		/// </summary>
 		/// <param name="processName">対象プロセス名</param>
 		/// <returns> 取得できなかった場合は-1</returns>
-		public static int GetProcessFileVersionInt(string processName)
+		public static long GetProcessFileVersionInt(string processName)
 		{
 			System.Diagnostics.Process p = GetProcess(processName);
 			if (p == null) return -1;
@@ -66,7 +66,7 @@ namespace Tool
 			int Ver_Up = p.MainModule.FileVersionInfo.FileBuildPart;		// 補
 			int Ver_Down = p.MainModule.FileVersionInfo.FilePrivatePart;	// 詳
 
-			return (Ver_High * 1000) + (Ver_Low * 100) + (Ver_Up * 10) + Ver_Down;
+			return ((long)Ver_High << 48) | ((long)Ver_Low << 32) | ((long)Ver_Up << 16) | (long)Ver_Down;
 		}
 
 		/// <summary>

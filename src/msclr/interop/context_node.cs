@@ -54,10 +54,11 @@ namespace msclr.interop
 
     private void FreeString()
     {
-      // Zero comes from a null source string, and there is nothing to free then.
+      // Zero comes from a null source string or an earlier free, and there is nothing to free then.
       if (_ip != IntPtr.Zero)
       {
         Marshal.FreeHGlobal(_ip);
+        _ip = IntPtr.Zero;
       }
     }
 
