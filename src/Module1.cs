@@ -152,7 +152,7 @@ public static unsafe class Module1
         {
             県名[(int)f.GetValue(null)] = 文字列(f.Name);
         }
-        c.ModuleUninitializer._ModuleUninitializer.AddHandler(new EventHandler(解放));
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(new EventHandler(解放));
     }
 
     /// <summary>

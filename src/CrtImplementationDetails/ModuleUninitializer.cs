@@ -5,7 +5,7 @@ using System.Runtime.ConstrainedExecution;
 using System.Security;
 using System.Threading;
 
-namespace c
+namespace CrtImplementationDetails
 {
   /// <summary>
   /// Keeps a list of handlers to be called if the module is unloaded
