@@ -170,18 +170,18 @@ public static unsafe class Module1
     {
         foreach (sbyte* p in 城称)
         {
-            ame(p);
+            delete(p);
         }
         foreach (sbyte* p in 県名)
         {
-            ame(p);
+            delete(p);
         }
     }
 
     /// <summary>
     /// ネイティブのバッファを解放します
     /// </summary>
-    public static void ame(void* p)
+    public static void delete(void* p)
     {
         Marshal.FreeHGlobal((IntPtr)p);
     }

@@ -12,14 +12,14 @@ namespace msclr.interop
 
     private unsafe void FreeBuffer()
     {
-      Module1.ame((void*)_ptr);
+      Module1.delete((void*)_ptr);
     }
 
     protected virtual unsafe void Dispose(bool disposing)
     {
       if (disposing)
       {
-        Module1.ame((void*)_ptr);
+        Module1.delete((void*)_ptr);
       }
       else
       {
