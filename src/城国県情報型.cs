@@ -185,7 +185,7 @@ public class 城情報型
         {
             unsafe
             {
-                return Convert.ToInt32(((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff城郭] );
+                return ((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff城郭];
             }
 
         }
@@ -229,7 +229,7 @@ public class 城情報型
                 // 最大石高 is one byte holding the maximum divided by 10, so the new value is rounded
                 // up to a multiple of 10 before comparing. For example, 1234 becomes a = 1240 and
                 // b = 124.
-                a = (UInt32)Math.Ceiling(((double)value) / 10.0) * 10;
+                a = (UInt32)Math.Ceiling(value / 10.0) * 10;
                 if (a > Module1.NB6値10倍MaxDiv10 * 10)
                 {
                     a = Module1.NB6値10倍MaxDiv10 * 10;
@@ -241,7 +241,7 @@ public class 城情報型
                 // The maximum is only ever raised, so 石高 never ends above it. A stored 100 becomes
                 // 124 and reads back as 1240, while a stored 150 stays. The 石高 field itself still
                 // gets the unrounded 1234.
-                if ((byte)*p < (byte)b)
+                if (*p < b)
                 {
                     *(sbyte*)p = (sbyte)b;
                 }
@@ -271,12 +271,12 @@ public class 城情報型
                 uint a;
                 // Rounds up to the byte's 10-unit step, so 1234 stores 124 and reads back as 1240,
                 // and 5 reads back as 10. Lowering the maximum does not change the current 石高.
-                a = (uint)Math.Ceiling(((double)value) / 10.0) * 10;
+                a = (uint)Math.Ceiling(value / 10.0) * 10;
                 if (a > Module1.NB6値10倍MaxDiv10 * 10)
                 {
                     a = Module1.NB6値10倍MaxDiv10 * 10;
                 }
-                ((sbyte*)((uint)Module1.nb6castlemax + iCastleID * 8 + Module1.NB6CASTLEMAXoff最大石高10倍div10))[0] = (sbyte)((double)a / 10);
+                ((sbyte*)((uint)Module1.nb6castlemax + iCastleID * 8 + Module1.NB6CASTLEMAXoff最大石高10倍div10))[0] = (sbyte)(a / 10);
             }
         }
     }
@@ -287,7 +287,7 @@ public class 城情報型
         {
             unsafe
             {
-                return Convert.ToInt32(((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff商業]);
+                return ((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff商業];
             }
         }
         set
@@ -316,7 +316,7 @@ public class 城情報型
         {
             unsafe
             {
-                return Convert.ToInt32(((byte*)Module1.nb6castlemax)[iCastleID * 8 + Module1.NB6CASTLEMAXoff最大商業]);
+                return ((byte*)Module1.nb6castlemax)[iCastleID * 8 + Module1.NB6CASTLEMAXoff最大商業];
             }
         }
 
@@ -365,7 +365,7 @@ public class 城情報型
         {
             unsafe
             {
-                return Convert.ToInt32(((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff民忠]);
+                return ((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff民忠];
             }
         }
 
@@ -415,7 +415,7 @@ public class 城情報型
         {
             unsafe
             {
-                return Convert.ToInt32(((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff兵質]);
+                return ((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff兵質];
             }
         }
         set
@@ -437,10 +437,8 @@ public class 城情報型
     {
         get
         {
-            int o;
             // The count comes from Module1.getCastleHeisuCnt. There is no setter.
-            o = Module1.getCastleHeisuCnt(iCastleID);
-            return o;
+            return Module1.getCastleHeisuCnt(iCastleID);
         }
     }
 
@@ -534,7 +532,7 @@ public class 城情報型
         {
             unsafe
             {
-                return ((((byte*)((uint)Module1.nb6castle)) [(iCastleID * 33) + Module1.NB6CASTLEoff産物] & Module1.NB6CASTLE銀山_Msk) >> Module1.NB6CASTLE銀山Bsr) != 0;
+                return ((((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff産物] & Module1.NB6CASTLE銀山_Msk) >> Module1.NB6CASTLE銀山Bsr) != 0;
             }
         }
         set
@@ -552,7 +550,7 @@ public class 城情報型
         {
             unsafe
             {
-                return ((((byte*)((uint)Module1.nb6castle)) [(iCastleID * 33) + Module1.NB6CASTLEoff産物] & Module1.NB6CASTLE金山_Msk) >> Module1.NB6CASTLE金山Bsr) != 0;
+                return ((((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff産物] & Module1.NB6CASTLE金山_Msk) >> Module1.NB6CASTLE金山Bsr) != 0;
             }
         }
         set
@@ -573,7 +571,7 @@ public class 城情報型
         {
             unsafe
             {
-                return ((((byte*)((uint)Module1.nb6castle)) [(iCastleID * 33) + Module1.NB6CASTLEoff種類] & Module1.NB6CASTLE巨城_Msk) >> Module1.NB6CASTLE巨城Bsr) != 0;
+                return ((((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff種類] & Module1.NB6CASTLE巨城_Msk) >> Module1.NB6CASTLE巨城Bsr) != 0;
             }
         }
         set
@@ -595,7 +593,7 @@ public class 城情報型
         {
             unsafe
             {
-                return ((((byte*)((uint)Module1.nb6castle)) [(iCastleID * 33) + Module1.NB6CASTLEoff産物] & Module1.NB6CASTLE一揆扇動_Msk) >> Module1.NB6CASTLE一揆扇動Bsr) != 0;
+                return ((((byte*)Module1.nb6castle)[iCastleID * 33 + Module1.NB6CASTLEoff産物] & Module1.NB6CASTLE一揆扇動_Msk) >> Module1.NB6CASTLE一揆扇動Bsr) != 0;
             }
         }
         set
@@ -603,7 +601,7 @@ public class 城情報型
             unsafe
             {
                 // Same masked merge, on the 産物 byte. Only the 一揆扇動 bits change.
-                byte* p = ((byte*)(Module1.nb6castle)) + iCastleID * 33 + Module1.NB6CASTLEoff産物;
+                byte* p = ((byte*)Module1.nb6castle) + iCastleID * 33 + Module1.NB6CASTLEoff産物;
                 *(sbyte*)p = (sbyte)((((value ? 1 : 0) << Module1.NB6CASTLE一揆扇動Bsr) ^ *p) & Module1.NB6CASTLE一揆扇動_Msk ^ *p);
             }
         }
@@ -643,7 +641,7 @@ public class 城情報型
                 // This is an 8-bit field whose unset marker NB6UNSET_8 is mapped to NB6UNSET, the
                 // marker the other getters return. The value is stored 1-based, and the result is
                 // 0..73, matching 列挙.国.国番号.
-                o = Convert.ToInt32(((byte*)Module1.nb6castlemax)[iCastleID * 8 + Module1.NB6CASTLEMAXoff所属国]);
+                o = ((byte*)Module1.nb6castlemax)[iCastleID * 8 + Module1.NB6CASTLEMAXoff所属国];
                 if (o == Module1.NB6UNSET_8)
                 {
                     return Module1.NB6UNSET;
@@ -678,8 +676,8 @@ public class 城情報型
             {
                 城位置型 v = new 城位置型();
 
-                v.Ｘ = Convert.ToInt32(((byte*)Module1.nb6castlemax)[iCastleID * 8 + Module1.NB6CASTLEMAXoffＸ]);
-                v.Ｙ = Convert.ToInt32(((byte*)Module1.nb6castlemax)[iCastleID * 8 + Module1.NB6CASTLEMAXoffＹ]);
+                v.Ｘ = ((byte*)Module1.nb6castlemax)[iCastleID * 8 + Module1.NB6CASTLEMAXoffＸ];
+                v.Ｙ = ((byte*)Module1.nb6castlemax)[iCastleID * 8 + Module1.NB6CASTLEMAXoffＹ];
                 return v;
             }
         }
@@ -709,18 +707,13 @@ public class 城リスト情報型
     public List<城情報型> 配列;
     public 城リスト情報型()
     {
-        unsafe
-        {
-            List<城情報型> a = new List<城情報型>();
-            配列 = a;
-            a.Clear();
+        配列 = new List<城情報型>();
 
-            // Builds 214 wrappers for castle IDs 0..213. They touch memory only when a property is
-            // used.
-            for (int i = 0; i < 214; i++)
-            {
-                配列.Add(new 城情報型(i));
-            }
+        // Builds 214 wrappers for castle IDs 0..213. They touch memory only when a property is
+        // used.
+        for (int i = 0; i < 214; i++)
+        {
+            配列.Add(new 城情報型(i));
         }
     }
 }
@@ -898,17 +891,12 @@ public class 国リスト情報型
 
     public 国リスト情報型()
     {
-        unsafe
-        {
-            List<国情報型> a = new List<国情報型>();
-            配列 = a;
+        配列 = new List<国情報型>();
 
-            a.Clear();
-            // 74 provinces, the same 0..73 range 所属国番号 returns.
-            for (int i = 0; i < 74; i++)
-            {
-                配列.Add(new 国情報型(i));
-            }
+        // 74 provinces, the same 0..73 range 所属国番号 returns.
+        for (int i = 0; i < 74; i++)
+        {
+            配列.Add(new 国情報型(i));
         }
     }
 }
@@ -1024,9 +1012,7 @@ public class 県リスト情報型
     public List<県情報型> 配列;
     public 県リスト情報型()
     {
-        List<県情報型> a = new List<県情報型>();
-        配列 = a;
-        a.Clear();
+        配列 = new List<県情報型>();
         // The bound is inclusive, giving 48 entries: 無所属 plus the 47 prefectures.
         for (int i = 0; i <= 47; i++)
         {

@@ -1,8 +1,4 @@
-using System.Reflection;
 using System;
-using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.Runtime;
 
 /// <summary>
 /// ファンクション　による拡張

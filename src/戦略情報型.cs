@@ -1,7 +1,3 @@
-using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.Runtime;
-
 /// <summary>
 /// 戦略情報型 にファンクションを追加
 /// </summary>
@@ -52,9 +48,8 @@ public class 戦略ターン情報型
     {
         get
         {
-            // 2 / sizeof(ushort) is 1, so this reads the ushort two bytes past the faction value.
-            // Stored 1–214 maps to 0–213.
-            int num = *((ushort*)Module1._nb6turn + 2 / sizeof(ushort));
+            // This reads the ushort two bytes past the faction value. Stored 1–214 maps to 0–213.
+            int num = *((ushort*)Module1._nb6turn + 1);
             if (num >= 65535)
             {
                 return 65535;

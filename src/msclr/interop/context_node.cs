@@ -45,10 +45,9 @@ namespace msclr.interop
     public unsafe UnicodeStringMarshaler(char** _to_object, string _from_object)
     {
       // A null source string gives IntPtr.Zero, so the caller receives a null char pointer.
-      IntPtr ip = Marshal.StringToHGlobalUni(_from_object);
       // This node owns the buffer. The pointer handed out stays valid only until the node is
       // disposed.
-      _ip = ip;
+      _ip = Marshal.StringToHGlobalUni(_from_object);
       *_to_object = (char*)_ip.ToPointer();
     }
 
