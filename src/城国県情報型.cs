@@ -835,49 +835,49 @@ public class 国情報型
         {
             unsafe
             {
-                UInt16 o, t, u, v, w, x, y, z;
+                UInt16 城番号;
                 List<int> 配列 = new List<int>();
                 // There are eight castle slots, each stored 1-based. Slots holding NB6UNSET are
                 // skipped, so the list keeps slot order and can be empty.
-                z = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名);
-                if (z != Module1.NB6UNSET)
+                城番号 = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名);
+                if (城番号 != Module1.NB6UNSET)
                 {
-                    配列.Add(z - 1);
+                    配列.Add(城番号 - 1);
                 }
-                y = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名1);
-                if (y != Module1.NB6UNSET)
+                城番号 = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名1);
+                if (城番号 != Module1.NB6UNSET)
                 {
-                    配列.Add(y - 1);
+                    配列.Add(城番号 - 1);
                 }
-                x = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名2);
-                if (x != Module1.NB6UNSET)
+                城番号 = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名2);
+                if (城番号 != Module1.NB6UNSET)
                 {
-                    配列.Add(x - 1);
+                    配列.Add(城番号 - 1);
                 }
-                w = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名3);
-                if (w != Module1.NB6UNSET)
+                城番号 = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名3);
+                if (城番号 != Module1.NB6UNSET)
                 {
-                    配列.Add(w - 1);
+                    配列.Add(城番号 - 1);
                 }
-                v = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名4);
-                if (v != Module1.NB6UNSET)
+                城番号 = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名4);
+                if (城番号 != Module1.NB6UNSET)
                 {
-                    配列.Add(v - 1);
+                    配列.Add(城番号 - 1);
                 }
-                u = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名5);
-                if (u != Module1.NB6UNSET)
+                城番号 = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名5);
+                if (城番号 != Module1.NB6UNSET)
                 {
-                    配列.Add(u - 1);
+                    配列.Add(城番号 - 1);
                 }
-                t = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名6);
-                if (t != Module1.NB6UNSET)
+                城番号 = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名6);
+                if (城番号 != Module1.NB6UNSET)
                 {
-                    配列.Add(t - 1);
+                    配列.Add(城番号 - 1);
                 }
-                o = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名7);
-                if (o != Module1.NB6UNSET)
+                城番号 = *(UInt16*)((UInt32)Module1.nb6chimei + iChimeiID * 25 + Module1.NB6CHIMEIoff城名7);
+                if (城番号 != Module1.NB6UNSET)
                 {
-                    配列.Add(o - 1);
+                    配列.Add(城番号 - 1);
                 }
                 return 配列;
             }
