@@ -25,9 +25,9 @@ public class 戦略ターン情報型
             // The stored value is the faction number plus one. For example, 5 gives 4, while 0 or
             // anything above 72 gives 65535.
             int num = *((ushort*)Module1._nb6turn);
-            if (num >= 65535)
+            if (num >= Module1.NB6UNSET)
             {
-                return 65535;
+                return Module1.NB6UNSET;
             }
             num -= 1;
             // The unsigned cast turns a stored 0 (which becomes -1) into a huge value, so it also
@@ -36,7 +36,7 @@ public class 戦略ターン情報型
             {
                 return num;
             }
-            return 65535;
+            return Module1.NB6UNSET;
         }
     }
 
@@ -50,16 +50,16 @@ public class 戦略ターン情報型
         {
             // This reads the ushort two bytes past the faction value. Stored 1–214 maps to 0–213.
             int num = *((ushort*)Module1._nb6turn + 1);
-            if (num >= 65535)
+            if (num >= Module1.NB6UNSET)
             {
-                return 65535;
+                return Module1.NB6UNSET;
             }
             num -= 1;
             if ((uint)num <= 213U)
             {
                 return num;
             }
-            return 65535;
+            return Module1.NB6UNSET;
         }
     }
 }
