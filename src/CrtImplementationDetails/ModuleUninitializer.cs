@@ -44,7 +44,6 @@ namespace CrtImplementationDetails
       RuntimeHelpers.PrepareConstrainedRegions();
       try
       {
-        RuntimeHelpers.PrepareConstrainedRegions();
         // lockTaken becomes true only once Enter succeeds, so the finally exits only a lock
         // actually held.
         Monitor.Enter(_lock, ref lockTaken);
@@ -74,7 +73,6 @@ namespace CrtImplementationDetails
       RuntimeHelpers.PrepareConstrainedRegions();
       try
       {
-        RuntimeHelpers.PrepareConstrainedRegions();
         Monitor.Enter(_lock, ref lockTaken);
         // Handlers are invoked newest first and are not popped.
         foreach (object handler in this)
